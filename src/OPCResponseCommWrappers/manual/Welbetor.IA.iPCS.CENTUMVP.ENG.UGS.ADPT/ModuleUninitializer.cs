@@ -1,0 +1,83 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Security;
+using System.Threading;
+
+namespace CrtImplementationDetails
+{
+    internal class ModuleUninitializer : Stack
+    {
+        private static object @lock = new object();
+        internal static ModuleUninitializer _ModuleUninitializer;
+        [SecuritySafeCritical]
+        internal void AddHandler(EventHandler handler)
+        {
+            bool lockTaken = false;
+            RuntimeHelpers.PrepareConstrainedRegions();
+            try
+            {
+                RuntimeHelpers.PrepareConstrainedRegions();
+                Monitor.Enter(@lock, ref lockTaken);
+                RuntimeHelpers.PrepareDelegate(handler);
+                base.Push(handler);
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(@lock);
+                }
+            }
+        }
+
+        [SecurityCritical]
+        static ModuleUninitializer()
+        {
+            _ModuleUninitializer = new ModuleUninitializer();
+        }
+
+        [SecuritySafeCritical]
+        private ModuleUninitializer()
+        {
+            EventHandler handler = new EventHandler(this.SingletonDomainUnload);
+            AppDomain.CurrentDomain.DomainUnload += handler;
+            AppDomain.CurrentDomain.ProcessExit += handler;
+        }
+
+        [System.Runtime.ConstrainedExecution.PrePrepareMethod, SecurityCritical]
+        private void SingletonDomainUnload(object source, EventArgs arguments)
+        {
+            bool lockTaken = false;
+            RuntimeHelpers.PrepareConstrainedRegions();
+            try
+            {
+                RuntimeHelpers.PrepareConstrainedRegions();
+                Monitor.Enter(@lock, ref lockTaken);
+                IEnumerator enumerator = base.GetEnumerator();
+                try
+                {
+                    while (enumerator.MoveNext())
+                    {
+                        ((EventHandler)enumerator.Current).Invoke(source, arguments);
+                    }
+                }
+                finally
+                {
+                    IDisposable disposable = enumerator as IDisposable;
+                    if (disposable != null)
+                    {
+                        disposable.Dispose();
+                    }
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(@lock);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Welbetor.IA.iPCS.CENTUMVP.ENG.UGS.ADPT
+{
+    public class CBKEAdptAppComWrap
+    {
+    }
+}
