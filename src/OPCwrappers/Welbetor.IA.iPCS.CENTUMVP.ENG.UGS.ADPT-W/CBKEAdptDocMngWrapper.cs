@@ -1,10 +1,16 @@
 using System;
+using System.Runtime.InteropServices;
 
 namespace Welbetor.IA.iPCS.CENTUMVP.ENG.UGS.ADPT
 {
     public partial class CBKEAdptDocMngWrap:IDisposable
     {
         private unsafe CBKEAdptDocMng* m_pclsCBKEAdptDocMng;
+
+        public unsafe CBKEAdptDocMngWrap()
+        {
+            m_pclsCBKEAdptDocMng = (CBKEAdptDocMng*)Marshal.AllocHGlobal(sizeof(CBKEAdptDocMng));
+        }
 
         public static void DisConnect()
         {
@@ -18,6 +24,15 @@ namespace Welbetor.IA.iPCS.CENTUMVP.ENG.UGS.ADPT
             if (disposing)
             {
                 ReleaseDocMng();
+            }
+        }
+
+        private unsafe void ReleaseDocMng()
+        {
+            if (m_pclsCBKEAdptDocMng != null)
+            {
+                Marshal.FreeHGlobal((IntPtr)m_pclsCBKEAdptDocMng);
+                m_pclsCBKEAdptDocMng = null;
             }
         }
 
