@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using CrtImplementationDetails;
 using Welbetor.IA.iPCS.CENTUMVP.ENG.UGS.ADPT;
 using Xunit;
 
@@ -72,5 +74,18 @@ public class WrapperTests
     public void DisConnectClosesTheEngineeringConnection()
     {
         Assert.Contains("engineering-server connection closed", Output(CBKEAdptDocMngWrap.DisConnect));
+    }
+
+    [Fact]
+    public void ModuleUninitializerRunsHandlersNewestFirstOnUnload()
+    {
+        new CBKEAdptDocMngWrap().Dispose();
+        var order = new List<string>();
+        ModuleUninitializer._ModuleUninitializer.AddHandler((source, arguments) => order.Add("older"));
+        ModuleUninitializer._ModuleUninitializer.AddHandler((source, arguments) => order.Add("newer"));
+        MethodInfo unload = typeof(ModuleUninitializer).GetMethod("SingletonDomainUnload", BindingFlags.NonPublic | BindingFlags.Instance);
+        string output = Output(() => unload.Invoke(ModuleUninitializer._ModuleUninitializer, new object[] { null, EventArgs.Empty }));
+        Assert.Equal(new[] { "newer", "older" }, order);
+        Assert.Contains("engineering-server connection closed", output);
     }
 }

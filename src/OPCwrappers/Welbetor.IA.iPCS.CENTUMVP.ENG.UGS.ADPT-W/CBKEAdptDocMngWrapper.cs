@@ -7,6 +7,11 @@ namespace Welbetor.IA.iPCS.CENTUMVP.ENG.UGS.ADPT
     {
         private unsafe CBKEAdptDocMng* m_pclsCBKEAdptDocMng;
 
+        static CBKEAdptDocMngWrap()
+        {
+            CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler((source, arguments) => DisConnect());
+        }
+
         public unsafe CBKEAdptDocMngWrap()
         {
             m_pclsCBKEAdptDocMng = (CBKEAdptDocMng*)Marshal.AllocHGlobal(sizeof(CBKEAdptDocMng));
