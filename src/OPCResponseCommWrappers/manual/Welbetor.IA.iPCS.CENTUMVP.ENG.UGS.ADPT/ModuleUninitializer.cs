@@ -54,21 +54,9 @@ namespace CrtImplementationDetails
             {
                 RuntimeHelpers.PrepareConstrainedRegions();
                 Monitor.Enter(@lock, ref lockTaken);
-                IEnumerator enumerator = base.GetEnumerator();
-                try
+                foreach (EventHandler handler in this)
                 {
-                    while (enumerator.MoveNext())
-                    {
-                        ((EventHandler)enumerator.Current).Invoke(source, arguments);
-                    }
-                }
-                finally
-                {
-                    IDisposable disposable = enumerator as IDisposable;
-                    if (disposable != null)
-                    {
-                        disposable.Dispose();
-                    }
+                    handler(source, arguments);
                 }
             }
             finally
